@@ -4,6 +4,6 @@ using System.Reflection;
 
 foreach (var name in args) {
 	var script = Activator.CreateInstance (Type.GetType (name));
-	script.GetType ().GetMethod ("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke (script, null);
+	script.GetType ().GetMethod ("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke (script, null);
 	script.GetType ().GetMethod ("OnClicked")?.Invoke (script, null);
 }
